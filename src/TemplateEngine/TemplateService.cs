@@ -18,12 +18,12 @@ namespace RenneDor.Dornevik.TemplateEngine
                 throw new Exception("Current httpcontext is null");
             string appPath = context.Server.MapPath(string.Format("~/App_Data/Templates/{0}", AppSettings.DefaultCulture));
             StringTemplateGroup theGroup = new StringTemplateGroup("template", appPath);
-            StringTemplate temp = theGroup.GetInstanceOf(contract.Name);
+            StringTemplate template = theGroup.GetInstanceOf(contract.Name);
             foreach (KeyValuePair<string, string> item in contract.Parameters)
             {
-                temp.SetAttribute(item.Key, item.Value);
+                template.SetAttribute(item.Key, item.Value);
             }
-            return temp.ToString();
+            return template.ToString();
         }
     }
 }
